@@ -443,4 +443,321 @@ namespace Beltadex.ZakupProgramu.FirmaWS {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.450")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="FirmaWSSoap", Namespace="http://www.vendor.example/")]
+    public partial class FirmaWS : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/UstalAktualnaWersjeProgramu", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UstalAktualnaWersjeProgramu(int idProgramu, bool czyWersjaClrProgramu, System.Guid uidId) {
+            object[] results = this.Invoke("UstalAktualnaWersjeProgramu", new object[] {
+                        idProgramu,
+                        czyWersjaClrProgramu,
+                        uidId});
+            return ((string)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/ZnajdzKodAktywacyjny", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WynikAktywacjiProgramu ZnajdzKodAktywacyjny(int idProgramu, string wersjaProgramuJakoTekst, string idWygenerowanyPrzezProgram, System.Guid uidId) {
+            object[] results = this.Invoke("ZnajdzKodAktywacyjny", new object[] {
+                        idProgramu,
+                        wersjaProgramuJakoTekst,
+                        idWygenerowanyPrzezProgram,
+                        uidId});
+            return ((WynikAktywacjiProgramu)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/AktywujProgram", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WynikAktywacjiProgramu AktywujProgram(DaneAktywacyjneProgramu da, System.Guid uidId) {
+            object[] results = this.Invoke("AktywujProgram", new object[] {
+                        da,
+                        uidId});
+            return ((WynikAktywacjiProgramu)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/ZapiszKomunikatOdKlienta", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public StatusZapisuKomunikatuOdKlienta ZapiszKomunikatOdKlienta(int idProgramu, string wersjaProgramuJakoTekst, string idWygenerowanyPrzezProgram, string komunikatOdKlienta, System.Guid uidId) {
+            object[] results = this.Invoke("ZapiszKomunikatOdKlienta", new object[] {
+                        idProgramu,
+                        wersjaProgramuJakoTekst,
+                        idWygenerowanyPrzezProgram,
+                        komunikatOdKlienta,
+                        uidId});
+            return ((StatusZapisuKomunikatuOdKlienta)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/WypelnijListeProduktowMozliwychDoKupienia", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WynikWypelnianiaProduktowMozliwychDoKupienia WypelnijListeProduktowMozliwychDoKupienia(int idProgramu, int modulyProgramu, string wersjaProgramu, bool czyProgramJestZaktywowany, string nipLubPesel, System.Guid uidId) {
+            object[] results = this.Invoke("WypelnijListeProduktowMozliwychDoKupienia", new object[] {
+                        idProgramu,
+                        modulyProgramu,
+                        wersjaProgramu,
+                        czyProgramJestZaktywowany,
+                        nipLubPesel,
+                        uidId});
+            return ((WynikWypelnianiaProduktowMozliwychDoKupienia)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.vendor.example/DodajZamowienie", RequestNamespace="http://www.vendor.example/", ResponseNamespace="http://www.vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WynikDodaniaZamowienia DodajZamowienie(ProduktDoKupienia[] listaProduktow, DaneKupujacego daneKupujacego, System.Guid uidId, string modulyProgramu) {
+            object[] results = this.Invoke("DodajZamowienie", new object[] {
+                        listaProduktow,
+                        daneKupujacego,
+                        uidId,
+                        modulyProgramu});
+            return ((WynikDodaniaZamowienia)(results[0]));
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum StatusUstalaniaDanychAktualizacjiProgramu {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum TypInstalacjiEnum {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum StatusWypelnianiaProduktowMozliwychDoKupienia {
+        
+        Wykonane,
+        
+        NieWykonane,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public partial class WynikAktywacjiProgramu {
+        
+        private StatusAktywacjiProgramu statusField;
+        
+        private string komunikatField;
+        
+        public StatusAktywacjiProgramu Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public string Komunikat {
+            get {
+                return this.komunikatField;
+            }
+            set {
+                this.komunikatField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum StatusAktywacjiProgramu {
+        
+        BladWywolania,
+        
+        Odmowa,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public enum StatusZapisuKomunikatuOdKlienta {
+        
+        BladWywolania,
+        
+        Zapisany,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public partial class DaneKupujacego {
+        
+        private int idKontrahentaField;
+        
+        private string nipLubPeselField;
+        
+        private string nazwaFirmyField;
+        
+        private string telefonField;
+        
+        private string emailField;
+        
+        private AdresKupujacego adresField;
+        
+        public int IdKontrahenta {
+            get {
+                return this.idKontrahentaField;
+            }
+            set {
+                this.idKontrahentaField = value;
+            }
+        }
+        
+        public string NipLubPesel {
+            get {
+                return this.nipLubPeselField;
+            }
+            set {
+                this.nipLubPeselField = value;
+            }
+        }
+        
+        public string NazwaFirmy {
+            get {
+                return this.nazwaFirmyField;
+            }
+            set {
+                this.nazwaFirmyField = value;
+            }
+        }
+        
+        public string Telefon {
+            get {
+                return this.telefonField;
+            }
+            set {
+                this.telefonField = value;
+            }
+        }
+        
+        public string Email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        public AdresKupujacego Adres {
+            get {
+                return this.adresField;
+            }
+            set {
+                this.adresField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public partial class AdresKupujacego {
+        
+        private string symbolUlicyField;
+        
+        private string ulicaField;
+        
+        private string nrDomuField;
+        
+        private string nrLokaluField;
+        
+        private string miejscowoscField;
+        
+        private string kodPocztowyField;
+        
+        private string pocztaField;
+        
+        public string SymbolUlicy {
+            get {
+                return this.symbolUlicyField;
+            }
+            set {
+                this.symbolUlicyField = value;
+            }
+        }
+        
+        public string Ulica {
+            get {
+                return this.ulicaField;
+            }
+            set {
+                this.ulicaField = value;
+            }
+        }
+        
+        public string NrDomu {
+            get {
+                return this.nrDomuField;
+            }
+            set {
+                this.nrDomuField = value;
+            }
+        }
+        
+        public string NrLokalu {
+            get {
+                return this.nrLokaluField;
+            }
+            set {
+                this.nrLokaluField = value;
+            }
+        }
+        
+        public string Miejscowosc {
+            get {
+                return this.miejscowoscField;
+            }
+            set {
+                this.miejscowoscField = value;
+            }
+        }
+        
+        public string KodPocztowy {
+            get {
+                return this.kodPocztowyField;
+            }
+            set {
+                this.kodPocztowyField = value;
+            }
+        }
+        
+        public string Poczta {
+            get {
+                return this.pocztaField;
+            }
+            set {
+                this.pocztaField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.450")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/")]
+    public partial class WynikDodaniaZamowienia {
+        
+        private System.Guid uidZamowieniaField;
+        
+        public System.Guid UidZamowienia {
+            get {
+                return this.uidZamowieniaField;
+            }
+            set {
+                this.uidZamowieniaField = value;
+            }
+        }
+    }
 }
