@@ -87,7 +87,7 @@ namespace Beltadex.ZakupProgramu
             try
             {
                 UidZamowienia = _model.DodajZamowienie(listaZaznaczonych).UidZamowienia;
-                Process.Start(_model.AdresFormularzaZArgumentami);
+                OtworzWPrzegladarce(_model.AdresFormularzaZArgumentami);
                 DialogResult = DialogResult.OK;
             }
             catch (Exception exc)
@@ -100,12 +100,22 @@ namespace Beltadex.ZakupProgramu
         {
             try
             {
-                Process.Start(new Uri(new FirmaWebService(_debugWebService).FirmaUri, StronaPorownaniaWersji).ToString());
+                OtworzWPrzegladarce(new Uri(new FirmaWebService(_debugWebService).FirmaUri, StronaPorownaniaWersji).ToString());
             }
             catch (Exception exc)
             {
                 labelKomunikat.Text = (exc.InnerException ?? exc).Message;
             }
+        }
+
+        private static void OtworzWPrzegladarce(string adres)
+        {
+            // Mono does not pass an address to the desktop's browser by itself, so on Unix the
+            // address goes to xdg-open.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", adres);
+            else
+                Process.Start(adres);
         }
     }
 }
