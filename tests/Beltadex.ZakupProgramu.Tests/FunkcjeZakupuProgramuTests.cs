@@ -30,9 +30,10 @@ namespace Beltadex.ZakupProgramu.Tests
             timer.Tick += (s, e) =>
             {
                 timer.Stop();
-                Form okno = Application.OpenForms.Cast<Form>().Last();
+                Form okno = null;
                 try
                 {
+                    okno = Application.OpenForms.Cast<Form>().Last();
                     var lista = (CheckedListBox)okno.Controls.Find("checkedListBoxProdukty", true)[0];
                     liczbaProduktow = lista.Items.Count;
                     lista.SetItemChecked(0, true);
@@ -42,7 +43,7 @@ namespace Beltadex.ZakupProgramu.Tests
                 {
                     bladWOknie = exc;
                 }
-                if (okno.Visible)
+                if (okno != null && okno.Visible)
                     okno.Close();
             };
             timer.Start();
