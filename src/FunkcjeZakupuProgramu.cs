@@ -18,11 +18,11 @@ namespace Beltadex.ZakupProgramu
 
                 using (ZakupProgramuForm zpf = new ZakupProgramuForm(zakupProgramuHelper, debugWebService))
                 {
-                    DialogResult result1 = zpf.ShowDialog();
+                    DialogResult dialogResult = zpf.ShowDialog();
                     // Copied back whatever the dialog result, so the caller can see the order id
                     // even when OK was not chosen.
                     zakupProgramuHelper.UidZamowienia = zpf.UidZamowienia;
-                    result = (result1 == DialogResult.OK);
+                    result = (dialogResult == DialogResult.OK);
                 }
             }
             catch (Exception exc)
