@@ -40,13 +40,13 @@ namespace Beltadex.ZakupProgramu
                 // Reading stops at the first empty line; anything after it is ignored.
                 while ((line = reader.ReadLine()) != null && !string.IsNullOrEmpty(line))
                 {
-                    string[] pom = line.Split('\t');
+                    string[] lineParts = line.Split('\t');
                     // Lines without exactly one tab are skipped, so a value that itself contains a
                     // tab is dropped.
-                    if (pom.Length == 2)
+                    if (lineParts.Length == 2)
                     {
-                        string propertyName = pom[0];
-                        string propertyValueAsString = pom[1];
+                        string propertyName = lineParts[0];
+                        string propertyValueAsString = lineParts[1];
 
                         PropertyInfo propertyInfo = null;
                         if (propertyDictionary.TryGetValue(propertyName, out propertyInfo))
